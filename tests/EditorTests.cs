@@ -40,6 +40,12 @@ public class EditorTests : TestFolder
         Assert.Equal(title, editor.Text);
         float scale = Get<float>(editor, "_scale");
         Assert.Equal((int)(int.Parse(Attr(SHAPE + file, element, "LEFT")) * scale), Get<Panel>(editor, panel).Left);
+        // The frame has the window's shape at _scale, whether the window is wide or tall.
+        Panel frame = Get<Panel>(editor, "panel1");
+        Assert.Equal((int)(1080 * scale), frame.Height);
+        Get<TextBox>(editor, "p1_w_textBox").Text = "1080";
+        Get<TextBox>(editor, "p1_h_textBox").Text = "1920";
+        Assert.InRange(1080 * Get<float>(editor, "_scale") - frame.Width, 0, 1);
 
         Get<TextBox>(editor, box).Text = "3";
         Get<Button>(editor, "button2").PerformClick();

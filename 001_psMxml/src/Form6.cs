@@ -275,7 +275,7 @@ namespace psMxml
             if (w > h)
             {
                 width = panel0.Width;
-                height = panel0.Height * h / w;
+                height = panel0.Width * h / w;
                 top = panel0.Height / 2 - height / 2;
 
                 _scale = width / w;
@@ -283,7 +283,7 @@ namespace psMxml
             else
             {
                 height = panel0.Height;
-                width = panel0.Width * w / h;
+                width = panel0.Height * w / h;
                 left = panel0.Width / 2 - width / 2;
 
                 _scale = height / h;

@@ -251,13 +251,13 @@ namespace psMxml
             float h = float.Parse(p1_h_textBox.Text);
             float vw = 0f, vh = 0f, vx = 0f, vy = 0f;
             // Fits the window's aspect ratio into panel0 (420x400) and centres it on the shorter
-            // axis. For example, with 1920x1080: vw=420, vh=400*1080/1920=225, vy=200-112.5=87.5.
-            // So panel1 becomes 420x225 at top 87, and _scale=420/1920=0.21875. Equal sides take
-            // the else branch and scale by height.
+            // axis. For example, with 1920x1080: vw=420, vh=420*1080/1920=236.25,
+            // vy=200-118.125=81.875. So panel1 becomes 420x236 at top 81, and _scale=420/1920=0.21875.
+            // Equal sides take the else branch and scale by height.
             if (w > h)
             {
                 vw = panel0.Width;
-                vh = panel0.Height * h / w;
+                vh = panel0.Width * h / w;
                 // panel0.Height / 2 is integer division done before the float subtraction, so with
                 // an odd height the half pixel is dropped.
                 vy = panel0.Height / 2 - vh / 2;
@@ -266,7 +266,7 @@ namespace psMxml
             else
             {
                 vh = panel0.Height;
-                vw = panel0.Width * w / h;
+                vw = panel0.Height * w / h;
                 vx = panel0.Width / 2 - vw / 2;
                 _scale = vh / h;
             }

@@ -197,8 +197,8 @@ namespace psMxml
 
         /// <summary>
         /// Fits the layout into panel0 (420x400) along its longer side and places it centred. For
-        /// 1920x1080: width wins, img_wth = 420, img_hth = 400 * 1080 / 1920 = 225, img_top = 200 -
-        /// 112.5 = 87.5, truncated to 87, and _scale = 420 / 1920 = 0.21875. If either box is not
+        /// 1920x1080: width wins, img_wth = 420, img_hth = 420 * 1080 / 1920 = 236.25, img_top = 200 -
+        /// 118.125 = 81.875, truncated to 81, and _scale = 420 / 1920 = 0.21875. If either box is not
         /// an int, nothing changes and the previous _scale stays.
         /// </summary>
         private void setWindowSize()
@@ -223,14 +223,14 @@ namespace psMxml
             if (wth > hth)
             {
                 img_wth = panel0.Width;
-                img_hth = (float)(panel0.Height * hth / wth);
+                img_hth = (float)(panel0.Width * hth / wth);
                 img_top = panel0.Height / 2 - img_hth / 2;
                 _scale = img_wth / wth;
             }
             else
             {
                 img_hth = panel0.Height;
-                img_wth = (float)(panel0.Width * wth / hth);
+                img_wth = (float)(panel0.Height * wth / hth);
                 img_left = panel0.Width / 2 - img_wth / 2;
                 _scale = img_hth / hth;
             }

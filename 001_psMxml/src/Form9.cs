@@ -487,9 +487,9 @@ namespace psMxml
             {
                 setSizeWidth = panel0.Width;
                 // Worked example with panel0 at 420 x 400 and a 1920 x 1080 window: width 420,
-                // height 400 * 1080 / 1920 = 225, top 200 - 112.5 = 87.5, cast to 87, and _scale =
-                // 420 / 1920 = 0.21875.
-                setSizeHeight = panel0.Height * height / width;
+                // height 420 * 1080 / 1920 = 236.25, top 200 - 118.125 = 81.875, cast to 81, and
+                // _scale = 420 / 1920 = 0.21875.
+                setSizeHeight = panel0.Width * height / width;
                 setTop = panel0.Height / 2 - setSizeHeight / 2;
                 _scale = setSizeWidth / width;
             }
@@ -497,10 +497,10 @@ namespace psMxml
             {
 
                 // Equal sides also take this branch. For a 1080 x 1920 window: height 400, width
-                // 420 * 1080 / 1920 = 236.25, left 210 - 118.125 = 91.875, cast to 91, and _scale
+                // 400 * 1080 / 1920 = 225, left 210 - 112.5 = 97.5, cast to 97, and _scale
                 // = 400 / 1920 ≈ 0.2083.
                 setSizeHeight = panel0.Height;
-                setSizeWidth = panel0.Width * width / height;
+                setSizeWidth = panel0.Height * width / height;
                 setLeft = panel0.Width / 2 - setSizeWidth / 2;
                 _scale = setSizeHeight / height;
             }
