@@ -132,9 +132,11 @@ public class EditorTests : TestFolder
     }
 
     [Fact]
-    public void Form7_BUTTON2_and_BUTTON3_previews_take_the_size_of_F3_BUTTON()
+    public void Form7_BUTTON2_and_BUTTON3_previews_take_the_size_of_F3_BUTTON_and_their_swatches_take_dropped_pictures()
     {
         Form editor = Open(Start(), "button2");
+        Assert.True(Get<Panel>(editor, "p8_bg_panel").AllowDrop);
+        Assert.True(Get<Panel>(editor, "p9_bg_panel").AllowDrop);
         Panel button = Get<Panel>(editor, "panel6");
         Assert.Equal(button.Size, Get<Panel>(editor, "panel8").Size);
         Assert.Equal(button.Size, Get<Panel>(editor, "panel9").Size);

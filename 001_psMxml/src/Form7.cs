@@ -105,6 +105,8 @@ namespace psMxml
             p5_bg_panel.AllowDrop = true;
             p6_bg_panel.AllowDrop = true;
             p7_bg_panel.AllowDrop = true;
+            p8_bg_panel.AllowDrop = true;
+            p9_bg_panel.AllowDrop = true;
             // Applies to this form only; SetStyle does not change the child panels.
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
