@@ -166,14 +166,40 @@ public class EditorTests : TestFolder
         Assert.Equal("#123456", Attr(file, "F2_PLACE", "FCOLOR"));
 
         editor = Open(main, "button1");
-        // The right-click's WM_CONTEXTMENU opens the swatch's menu.
-        Panel swatch = Get<Panel>(editor, "p8_bg_panel");
-        Message contextMenu = Message.Create(swatch.Handle, 0x007B, swatch.Handle, IntPtr.Zero);
-        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(swatch, new object[] { contextMenu });
-        Get<ToolStripMenuItem>(editor, "deleteToolStripMenuItem").PerformClick();
+        DeletePicture(editor, "p8_bg_panel");
         Assert.Null(Get<Panel>(editor, "panel8").BackgroundImage);
         Get<Button>(editor, "button1").PerformClick();
         Assert.Equal("", Attr(file, "F2_PLACE", "PIC"));
         Assert.Equal(picture, Attr(file, "F2_WINDOW", "PIC"));
+    }
+
+    /// <summary>Right-clicks a swatch, whose WM_CONTEXTMENU opens its menu, and clicks Delete.</summary>
+    static void DeletePicture(Form editor, string swatch)
+    {
+        Panel panel = Get<Panel>(editor, swatch);
+        Message contextMenu = Message.Create(panel.Handle, 0x007B, panel.Handle, IntPtr.Zero);
+        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { contextMenu });
+        Get<ToolStripMenuItem>(editor, "deleteToolStripMenuItem").PerformClick();
+    }
+
+    [Fact]
+    public void Form8_PLACE_swatch_takes_a_dropped_picture_and_deletes_it()
+    {
+        string file = SHAPE + "CONFIRM_FORM.xml", picture = Path.Combine(Folder, "back.png");
+        using (Bitmap bitmap = new Bitmap(4, 4)) bitmap.Save(picture);
+        Form1 main = Start();
+        Form editor = Open(main, "button3");
+        DataObject files = new DataObject(DataFormats.FileDrop, new[] { picture });
+        typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(Get<Panel>(editor, "p5_bg_panel"), new object[] { new DragEventArgs(files, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+        Assert.NotNull(Get<Panel>(editor, "panel5").BackgroundImage);
+        Get<Button>(editor, "button1").PerformClick();
+        Assert.Equal(picture, Attr(file, "F4_PLACE", "PIC"));
+
+        editor = Open(main, "button3");
+        DeletePicture(editor, "p5_bg_panel");
+        Assert.Null(Get<Panel>(editor, "panel5").BackgroundImage);
+        Get<Button>(editor, "button1").PerformClick();
+        Assert.Equal("", Attr(file, "F4_PLACE", "PIC"));
     }
 }

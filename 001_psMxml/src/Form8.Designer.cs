@@ -898,6 +898,8 @@ namespace psMxml
             this.p5_bg_panel.Name = "p5_bg_panel";
             this.p5_bg_panel.Size = new System.Drawing.Size(36, 19);
             this.p5_bg_panel.TabIndex = 46;
+            this.p5_bg_panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.p5_bg_panel_DragDrop);
+            this.p5_bg_panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.p5_bg_panel_DragEnter);
             this.p5_bg_panel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.p5_bg_panel_MouseClick);
             // 
             // label15

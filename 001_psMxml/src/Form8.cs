@@ -434,6 +434,19 @@ namespace psMxml
             picDragDrop(e, p4_bg_panel, panel4);
         }
 
+        private void p5_bg_panel_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+        }
+
+        private void p5_bg_panel_DragDrop(object sender, DragEventArgs e)
+        {
+            picDragDrop(e, p5_bg_panel, panel5);
+        }
+
         /// <summary>
         /// contextMenuStrip1 is shared by all swatches. SourceControl tells which swatch opened it.
         /// A swatch not tested here gets no action.
@@ -457,6 +470,10 @@ namespace psMxml
             if (menu.SourceControl == p4_bg_panel)
             {
                 deleteBackGroundPic(p4_bg_panel, panel4);
+            }
+            if (menu.SourceControl == p5_bg_panel)
+            {
+                deleteBackGroundPic(p5_bg_panel, panel5);
             }
         }
 
