@@ -31,8 +31,8 @@ namespace psMxml
             _pForm = form;
             // The item-name file is per language; the path is relative, so it resolves against the
             // process's current directory.
-            string sPass = "CONFIG/LANG/" + lang + "/ITEMNAME.xml";
-            _ItemNameXmlRoot = common.getXmlInfo(sPass);
+            string path = "CONFIG/LANG/" + lang + "/ITEMNAME.xml";
+            _ItemNameXmlRoot = common.getXmlInfo(path);
             setItemName();
             // _sPath is only read in Form6_Load, which runs after the constructor, so setting it
             // last is enough.
@@ -415,14 +415,12 @@ namespace psMxml
         }
 
         /// <summary>
-        /// The parameters shadow the form's panel1 and panel2 fields; inside this method they mean
-        /// the swatch and preview passed in. Only the first dropped file is used, and any others
-        /// are ignored.
+        /// Only the first dropped file is used, and any others are ignored.
         /// </summary>
-        private void picDragDrop(DragEventArgs e, Panel panel1, Panel panel2)
+        private void picDragDrop(DragEventArgs e, Panel bgPanel, Panel previewPanel)
         {
             string[] picPath = (string[])e.Data.GetData(DataFormats.FileDrop);
-            common.dispImage(picPath[0], panel1, panel2);
+            common.dispImage(picPath[0], bgPanel, previewPanel);
         }
 
         private void p1_bg_panel_MouseClick(object sender, MouseEventArgs e)

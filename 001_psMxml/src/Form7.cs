@@ -391,15 +391,13 @@ namespace psMxml
         }
 
         // 画像ドラッグドロップ
-        private void picDragDrop(DragEventArgs e, Panel panel1, Panel panel2)
+        private void picDragDrop(DragEventArgs e, Panel bgPanel, Panel previewPanel)
         {
-            // The parameters panel1 and panel2 hide the fields of the same names. Here the first
-            // is the swatch and the second is the preview panel.
             string[] fnArray;
             // DragEnter accepts only FileDrop data, so GetData returns the dropped paths as
             // string[]. When several files are dropped, only the first is used.
             fnArray = (string[])e.Data.GetData(DataFormats.FileDrop);
-            common.dispImage(fnArray[0], panel1, panel2);
+            common.dispImage(fnArray[0], bgPanel, previewPanel);
         }
         // 背景色
         private void p1_bg_panel_MouseClick(object sender, MouseEventArgs e)

@@ -322,14 +322,12 @@ namespace psMxml
         }
 
         /// <summary>
-        /// Here panel1 and panel2 are the parameters, which hide the fields of the same names. The
-        /// first is the swatch and the second is the preview panel. Only the first dropped file is
-        /// used.
+        /// Only the first dropped file is used.
         /// </summary>
-        private void picDragDrop(DragEventArgs e, Panel panel1, Panel panel2)
+        private void picDragDrop(DragEventArgs e, Panel bgPanel, Panel previewPanel)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-            common.dispImage(files[0], panel1, panel2);
+            common.dispImage(files[0], bgPanel, previewPanel);
         }
 
         /// <summary>
@@ -478,15 +476,15 @@ namespace psMxml
         }
 
         /// <summary>
-        /// As in picDragDrop, the parameters hide the fields. Tag is cleared on the swatch only.
+        /// Tag is cleared on the swatch only.
         /// </summary>
-        private void deleteBackGroundPic(Panel panel1, Panel panel2)
+        private void deleteBackGroundPic(Panel bgPanel, Panel previewPanel)
         {
-            Panel p1 = panel1;
-            Panel p2 = panel2;
+            Panel p1 = bgPanel;
+            Panel p2 = previewPanel;
             p2.BackgroundImage = null;
             p1.BackgroundImage = null;
-            panel1.Tag = null;
+            bgPanel.Tag = null;
         }
 
         private void p1_h_TextChanged(object sender, EventArgs e)

@@ -207,7 +207,7 @@ namespace psMxml
             this.p1_h_textBox.Size = new System.Drawing.Size(34, 19);
             this.p1_h_textBox.TabIndex = 2;
             this.p1_h_textBox.Text = "0";
-            this.p1_h_textBox.TextChanged += new System.EventHandler(this.textBox_14_TextChanged);
+            this.p1_h_textBox.TextChanged += new System.EventHandler(this.p1_h_TextChanged);
             // 
             // p1_w_textBox
             // 
@@ -216,7 +216,7 @@ namespace psMxml
             this.p1_w_textBox.Size = new System.Drawing.Size(34, 19);
             this.p1_w_textBox.TabIndex = 1;
             this.p1_w_textBox.Text = "0";
-            this.p1_w_textBox.TextChanged += new System.EventHandler(this.textBox_13_TextChanged);
+            this.p1_w_textBox.TextChanged += new System.EventHandler(this.p1_w_TextChanged);
             // 
             // label2
             // 

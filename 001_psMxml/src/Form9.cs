@@ -44,15 +44,15 @@ namespace psMxml
                 if (_ItemNameXmlRoot.ChildNodes[i].Name == "XML_FORM9")
                 {
                     XmlElement xmlElement = (XmlElement)_ItemNameXmlRoot.ChildNodes[i];
-                    this.Text = xmlElement.GetAttribute("TTL"); ;
+                    this.Text = xmlElement.GetAttribute("TTL");
                     for (int j = 0; j < xmlElement.ChildNodes.Count; j++)
                     {
                         // Every child of XML_FORM9 is cast to XmlElement, so a comment or text
                         // node there throws InvalidCastException. Children with names other than
                         // BTN1 and BTN2 are ignored.
-                        XmlElement xmlElement_SHAPEMST = (XmlElement)xmlElement.ChildNodes[j];
-                        String strVal = xmlElement_SHAPEMST.GetAttribute("TTL");
-                        switch (xmlElement_SHAPEMST.Name)
+                        XmlElement xmlElementChild = (XmlElement)xmlElement.ChildNodes[j];
+                        String strVal = xmlElementChild.GetAttribute("TTL");
+                        switch (xmlElementChild.Name)
                         {
                             case "BTN1":
                                 this.button1.Text = strVal;
@@ -106,36 +106,36 @@ namespace psMxml
             // attributes this form does not edit are saved back unchanged. XmlDocument.Load throws
             // if the file is missing or is not well-formed XML.
             _xmlDoc.Load("PSM/SHAPE/" + _sPath + "/TOTAL_FORM.xml");
-            XmlElement _xmlRoot = _xmlDoc.DocumentElement;          // ROOT取得
-            for (int i = 0; i < _xmlRoot.ChildNodes.Count; i++)
+            XmlElement xmlRoot = _xmlDoc.DocumentElement;          // ROOT取得
+            for (int i = 0; i < xmlRoot.ChildNodes.Count; i++)
             {
                 // Elements are matched by name, so their order in the file decides which area gets
                 // its text first; see Form9_Load.
-                switch (_xmlRoot.ChildNodes[i].Name)
+                switch (xmlRoot.ChildNodes[i].Name)
                 {
                     // F5_WINDOW 全体
                     case "F5_WINDOW":
-                        XmlElement _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        this.p1_w_textBox.Text = _xmlElement.GetAttribute("WIDTH");
-                        this.p1_h_textBox.Text = _xmlElement.GetAttribute("HEIGHT");
+                        XmlElement xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        this.p1_w_textBox.Text = xmlElement.GetAttribute("WIDTH");
+                        this.p1_h_textBox.Text = xmlElement.GetAttribute("HEIGHT");
                         // The preview panel and the colour swatch get the same colour. Only the
                         // swatch is read back on save.
-                        this.panel1.BackColor = p1_bg_panel.BackColor= common.stringToColor(_xmlElement.GetAttribute("BCOLOR"));
-                        common.dispImage(_xmlElement.GetAttribute("PIC"), this.p1_bg_panel, this.panel1);
+                        this.panel1.BackColor = p1_bg_panel.BackColor= common.stringToColor(xmlElement.GetAttribute("BCOLOR"));
+                        common.dispImage(xmlElement.GetAttribute("PIC"), this.p1_bg_panel, this.panel1);
 
                         break;
 
                     // F5_BPHOTO 写真
                     case "F5_BPHOTO":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        this.p2_x_textBox.Text = _xmlElement.GetAttribute("LEFT");
-                        this.p2_y_textBox.Text = _xmlElement.GetAttribute("TOP");
-                        this.p2_w_textBox.Text = _xmlElement.GetAttribute("WIDTH");
-                        this.p2_h_textBox.Text = _xmlElement.GetAttribute("HEIGHT");
-                        this.panel2.BackColor = p2_bg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("BCOLOR"));
-                        this.p2_fg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("FCOLOR"));
-                        this.p2_size_textBox.Text = _xmlElement.GetAttribute("TSIZE");
-                        common.dispImage(_xmlElement.GetAttribute("PIC"), this.p2_bg_panel, this.panel2);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        this.p2_x_textBox.Text = xmlElement.GetAttribute("LEFT");
+                        this.p2_y_textBox.Text = xmlElement.GetAttribute("TOP");
+                        this.p2_w_textBox.Text = xmlElement.GetAttribute("WIDTH");
+                        this.p2_h_textBox.Text = xmlElement.GetAttribute("HEIGHT");
+                        this.panel2.BackColor = p2_bg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("BCOLOR"));
+                        this.p2_fg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("FCOLOR"));
+                        this.p2_size_textBox.Text = xmlElement.GetAttribute("TSIZE");
+                        common.dispImage(xmlElement.GetAttribute("PIC"), this.p2_bg_panel, this.panel2);
                         break;
 
 
@@ -143,41 +143,41 @@ namespace psMxml
                     case "F5_BERIA":
                         // This area has no foreground colour or text size. Any FCOLOR or TSIZE on
                         // this element is neither shown nor overwritten.
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        this.p3_x_textBox.Text = _xmlElement.GetAttribute("LEFT");
-                        this.p3_y_textBox.Text = _xmlElement.GetAttribute("TOP");
-                        this.p3_w_textBox.Text = _xmlElement.GetAttribute("WIDTH");
-                        this.p3_h_textBox.Text = _xmlElement.GetAttribute("HEIGHT");
-                        this.panel3.BackColor = p3_bg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("BCOLOR"));
-                        common.dispImage(_xmlElement.GetAttribute("PIC"), this.p3_bg_panel, this.panel3);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        this.p3_x_textBox.Text = xmlElement.GetAttribute("LEFT");
+                        this.p3_y_textBox.Text = xmlElement.GetAttribute("TOP");
+                        this.p3_w_textBox.Text = xmlElement.GetAttribute("WIDTH");
+                        this.p3_h_textBox.Text = xmlElement.GetAttribute("HEIGHT");
+                        this.panel3.BackColor = p3_bg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("BCOLOR"));
+                        common.dispImage(xmlElement.GetAttribute("PIC"), this.p3_bg_panel, this.panel3);
                         break;
 
 
                     /// F5_BUTTON ボタン
                     case "F5_BUTTON":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        this.p4_x_textBox.Text = _xmlElement.GetAttribute("LEFT");
-                        this.p4_y_textBox.Text = _xmlElement.GetAttribute("TOP");
-                        this.p4_w_textBox.Text = _xmlElement.GetAttribute("WIDTH");
-                        this.p4_h_textBox.Text = _xmlElement.GetAttribute("HEIGHT");
-                        this.panel4.BackColor = p4_bg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("BCOLOR"));
-                        this.p4_fg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("FCOLOR"));
-                        this.p4_size_textBox.Text = _xmlElement.GetAttribute("TSIZE");
-                        common.dispImage(_xmlElement.GetAttribute("PIC"), this.p4_bg_panel, this.panel4);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        this.p4_x_textBox.Text = xmlElement.GetAttribute("LEFT");
+                        this.p4_y_textBox.Text = xmlElement.GetAttribute("TOP");
+                        this.p4_w_textBox.Text = xmlElement.GetAttribute("WIDTH");
+                        this.p4_h_textBox.Text = xmlElement.GetAttribute("HEIGHT");
+                        this.panel4.BackColor = p4_bg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("BCOLOR"));
+                        this.p4_fg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("FCOLOR"));
+                        this.p4_size_textBox.Text = xmlElement.GetAttribute("TSIZE");
+                        common.dispImage(xmlElement.GetAttribute("PIC"), this.p4_bg_panel, this.panel4);
                         break;
 
                     /// F5_PLACE 場所
                     case "F5_PLACE":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
 
-                        this.p5_x_textBox.Text = _xmlElement.GetAttribute("LEFT");
-                        this.p5_y_textBox.Text = _xmlElement.GetAttribute("TOP");
-                        this.p5_w_textBox.Text = _xmlElement.GetAttribute("WIDTH");
-                        this.p5_h_textBox.Text = _xmlElement.GetAttribute("HEIGHT");
-                        this.panel5.BackColor = p5_bg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("BCOLOR"));
-                        this.p5_fg_panel.BackColor = common.stringToColor(_xmlElement.GetAttribute("FCOLOR"));
-                        this.p5_size_textBox.Text = _xmlElement.GetAttribute("TSIZE");
-                        common.dispImage(_xmlElement.GetAttribute("PIC"), this.p5_bg_panel, this.panel5);
+                        this.p5_x_textBox.Text = xmlElement.GetAttribute("LEFT");
+                        this.p5_y_textBox.Text = xmlElement.GetAttribute("TOP");
+                        this.p5_w_textBox.Text = xmlElement.GetAttribute("WIDTH");
+                        this.p5_h_textBox.Text = xmlElement.GetAttribute("HEIGHT");
+                        this.panel5.BackColor = p5_bg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("BCOLOR"));
+                        this.p5_fg_panel.BackColor = common.stringToColor(xmlElement.GetAttribute("FCOLOR"));
+                        this.p5_size_textBox.Text = xmlElement.GetAttribute("TSIZE");
+                        common.dispImage(xmlElement.GetAttribute("PIC"), this.p5_bg_panel, this.panel5);
                         break;
 
                     default:
@@ -445,14 +445,14 @@ namespace psMxml
         }
 
         // フォームの幅
-        private void textBox_13_TextChanged(object sender, EventArgs e)
+        private void p1_w_TextChanged(object sender, EventArgs e)
         {
             // Rebuilds the preview frame and _scale on every edit of the window width.
             setWindowSize();
         }
 
         // フォームの高さ
-        private void textBox_14_TextChanged(object sender, EventArgs e)
+        private void p1_h_TextChanged(object sender, EventArgs e)
         {
             // Rebuilds the preview frame and _scale on every edit of the window height.
             setWindowSize();
@@ -520,76 +520,76 @@ namespace psMxml
         {
 
             // 全体ファイルの解析
-            XmlElement _xmlRoot = _xmlDoc.DocumentElement;          // ROOT取得
-            for (int i = 0; i < _xmlRoot.ChildNodes.Count; i++)
+            XmlElement xmlRoot = _xmlDoc.DocumentElement;          // ROOT取得
+            for (int i = 0; i < xmlRoot.ChildNodes.Count; i++)
             {
-                switch (_xmlRoot.ChildNodes[i].Name)
+                switch (xmlRoot.ChildNodes[i].Name)
                 {
                     // F5_WINDOW 全体
                     case "F5_WINDOW":
-                        XmlElement _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
+                        XmlElement xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
                         // Box text is written as it stands, so an emptied box is saved as an empty
                         // attribute.
-                        _xmlElement.SetAttribute("WIDTH", this.p1_w_textBox.Text);
-                        _xmlElement.SetAttribute("HEIGHT", this.p1_h_textBox.Text);
-                        _xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p1_bg_panel.BackColor));
+                        xmlElement.SetAttribute("WIDTH", this.p1_w_textBox.Text);
+                        xmlElement.SetAttribute("HEIGHT", this.p1_h_textBox.Text);
+                        xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p1_bg_panel.BackColor));
                         // The swatch panel is passed, not the preview panel, so the swatch's state
                         // is what setPicFile works from.
-                        common.setPicFile(_xmlElement, this.p1_bg_panel, _xmlRoot.ChildNodes[i].Name);
+                        common.setPicFile(xmlElement, this.p1_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
                     // F5_BPHOTO 写真
                     case "F5_BPHOTO":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        _xmlElement.SetAttribute("LEFT", this.p2_x_textBox.Text);
-                        _xmlElement.SetAttribute("TOP", this.p2_y_textBox.Text);
-                        _xmlElement.SetAttribute("WIDTH", this.p2_w_textBox.Text);
-                        _xmlElement.SetAttribute("HEIGHT", this.p2_h_textBox.Text);
-                        _xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p2_bg_panel.BackColor));
-                        _xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p2_fg_panel.BackColor));
-                        _xmlElement.SetAttribute("TSIZE", this.p2_size_textBox.Text);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        xmlElement.SetAttribute("LEFT", this.p2_x_textBox.Text);
+                        xmlElement.SetAttribute("TOP", this.p2_y_textBox.Text);
+                        xmlElement.SetAttribute("WIDTH", this.p2_w_textBox.Text);
+                        xmlElement.SetAttribute("HEIGHT", this.p2_h_textBox.Text);
+                        xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p2_bg_panel.BackColor));
+                        xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p2_fg_panel.BackColor));
+                        xmlElement.SetAttribute("TSIZE", this.p2_size_textBox.Text);
 
-                        common.setPicFile(_xmlElement, this.p2_bg_panel, _xmlRoot.ChildNodes[i].Name);
+                        common.setPicFile(xmlElement, this.p2_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
 
                     // F5_BERIA 肩書き
                     case "F5_BERIA":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        _xmlElement.SetAttribute("LEFT", this.p3_x_textBox.Text);
-                        _xmlElement.SetAttribute("TOP", this.p3_y_textBox.Text);
-                        _xmlElement.SetAttribute("WIDTH", this.p3_w_textBox.Text);
-                        _xmlElement.SetAttribute("HEIGHT", this.p3_h_textBox.Text);
-                        _xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p3_bg_panel.BackColor));
-                        common.setPicFile(_xmlElement, this.p3_bg_panel, _xmlRoot.ChildNodes[i].Name);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        xmlElement.SetAttribute("LEFT", this.p3_x_textBox.Text);
+                        xmlElement.SetAttribute("TOP", this.p3_y_textBox.Text);
+                        xmlElement.SetAttribute("WIDTH", this.p3_w_textBox.Text);
+                        xmlElement.SetAttribute("HEIGHT", this.p3_h_textBox.Text);
+                        xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p3_bg_panel.BackColor));
+                        common.setPicFile(xmlElement, this.p3_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
 
                     /// F5_BUTTON ボタン
                     case "F5_BUTTON":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
-                        _xmlElement.SetAttribute("LEFT", this.p4_x_textBox.Text);
-                        _xmlElement.SetAttribute("TOP", this.p4_y_textBox.Text);
-                        _xmlElement.SetAttribute("WIDTH", this.p4_w_textBox.Text);
-                        _xmlElement.SetAttribute("HEIGHT", this.p4_h_textBox.Text);
-                        _xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p4_bg_panel.BackColor));
-                        _xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p4_fg_panel.BackColor));
-                        _xmlElement.SetAttribute("TSIZE", this.p4_size_textBox.Text);
-                        common.setPicFile(_xmlElement, this.p4_bg_panel, _xmlRoot.ChildNodes[i].Name);
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
+                        xmlElement.SetAttribute("LEFT", this.p4_x_textBox.Text);
+                        xmlElement.SetAttribute("TOP", this.p4_y_textBox.Text);
+                        xmlElement.SetAttribute("WIDTH", this.p4_w_textBox.Text);
+                        xmlElement.SetAttribute("HEIGHT", this.p4_h_textBox.Text);
+                        xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p4_bg_panel.BackColor));
+                        xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p4_fg_panel.BackColor));
+                        xmlElement.SetAttribute("TSIZE", this.p4_size_textBox.Text);
+                        common.setPicFile(xmlElement, this.p4_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
                     /// F5_PLACE 場所
                     case "F5_PLACE":
-                        _xmlElement = (XmlElement)_xmlRoot.ChildNodes[i];
+                        xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
 
-                        _xmlElement.SetAttribute("LEFT", this.p5_x_textBox.Text);
-                        _xmlElement.SetAttribute("TOP", this.p5_y_textBox.Text);
-                        _xmlElement.SetAttribute("WIDTH", this.p5_w_textBox.Text);
-                        _xmlElement.SetAttribute("HEIGHT", this.p5_h_textBox.Text);
-                        _xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p5_bg_panel.BackColor));
-                        _xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p5_fg_panel.BackColor));
-                        _xmlElement.SetAttribute("TSIZE", this.p5_size_textBox.Text);
-                        common.setPicFile(_xmlElement, this.p5_bg_panel, _xmlRoot.ChildNodes[i].Name);
+                        xmlElement.SetAttribute("LEFT", this.p5_x_textBox.Text);
+                        xmlElement.SetAttribute("TOP", this.p5_y_textBox.Text);
+                        xmlElement.SetAttribute("WIDTH", this.p5_w_textBox.Text);
+                        xmlElement.SetAttribute("HEIGHT", this.p5_h_textBox.Text);
+                        xmlElement.SetAttribute("BCOLOR", common.colorToString(this.p5_bg_panel.BackColor));
+                        xmlElement.SetAttribute("FCOLOR", common.colorToString(this.p5_fg_panel.BackColor));
+                        xmlElement.SetAttribute("TSIZE", this.p5_size_textBox.Text);
+                        common.setPicFile(xmlElement, this.p5_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
                     default:
@@ -612,14 +612,12 @@ namespace psMxml
         /// <summary>
         /// ドロップされたファイルから画像の決定
         /// </summary>
-        private void picDragDrop(DragEventArgs e,Panel panel1,Panel panel2)
+        private void picDragDrop(DragEventArgs e,Panel bgPanel,Panel previewPanel)
         {
             // Only the first dropped file is used. DragEnter has already limited drops to file
             // lists.
             String[] files = (String[])e.Data.GetData(DataFormats.FileDrop);
-            // The parameters shadow the fields of the same name: panel1 here is the swatch and
-            // panel2 the preview.
-            common.dispImage(files[0],panel1,panel2);
+            common.dispImage(files[0],bgPanel,previewPanel);
 
 
         }
@@ -767,12 +765,12 @@ namespace psMxml
         /// <summary>
         /// 配置済み画像を削除する
         /// </summary>
-        private void deleteBackGroundPic(Panel panel1, Panel panel2)
+        private void deleteBackGroundPic(Panel bgPanel, Panel previewPanel)
         {
-            // As in picDragDrop, panel1 is the swatch and panel2 the preview. Both lose the image.
-            panel2.BackgroundImage = panel1.BackgroundImage = null;
+            // Both the swatch and the preview lose the image.
+            previewPanel.BackgroundImage = bgPanel.BackgroundImage = null;
             // 取得元情報も破壊する
-            panel1.Tag = null;
+            bgPanel.Tag = null;
         }
     }
 }

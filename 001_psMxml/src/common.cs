@@ -24,14 +24,14 @@ namespace psMxml
         /// <summary>
         /// 画像を見本パネルとプレビューパネルの背景に表示し、パスを見本パネルの Tag に残す
         /// </summary>
-        public static void dispImage(string path, Panel panel1, Panel panel2)
+        public static void dispImage(string path, Panel bgPanel, Panel previewPanel)
         {
             if (path == "")
             {
                 return;
             }
-            panel2.BackgroundImage = panel1.BackgroundImage = Image.FromFile(path);
-            panel1.Tag = path;
+            previewPanel.BackgroundImage = bgPanel.BackgroundImage = Image.FromFile(path);
+            bgPanel.Tag = path;
         }
 
         // 見本パネルの Tag にある画像パスを PIC に書く。画像がなければ空
@@ -55,10 +55,10 @@ namespace psMxml
         }
 
         // 配置済み画像を削除する
-        public static void deleteBackGroundPic(Panel panel1, Panel panel2)
+        public static void deleteBackGroundPic(Panel bgPanel, Panel previewPanel)
         {
-            panel2.BackgroundImage = panel1.BackgroundImage = null;
-            panel1.Tag = null;
+            previewPanel.BackgroundImage = bgPanel.BackgroundImage = null;
+            bgPanel.Tag = null;
         }
     }
 }

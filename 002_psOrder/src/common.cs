@@ -24,9 +24,9 @@ namespace psOrder
                 // leaves the old value in place.
                 if (xml.ChildNodes[i].Name == "START")
                 {
-                    XmlElement aaa = (XmlElement)xml.ChildNodes[i];
-                    _LANG = aaa.GetAttribute("LANG");
-                    _ORDER = aaa.GetAttribute("ORDER");
+                    XmlElement start = (XmlElement)xml.ChildNodes[i];
+                    _LANG = start.GetAttribute("LANG");
+                    _ORDER = start.GetAttribute("ORDER");
                 }
                 if (xml.ChildNodes[i].Name == "INTERVAL")
                 {
