@@ -191,8 +191,7 @@ namespace psMxml
             {
                 return -1;
             }
-            float s = int.Parse(work);
-            return (int)(s * _scale);
+            return (int)(int.Parse(work) * _scale);
         }
 
         /// <summary>
@@ -223,14 +222,14 @@ namespace psMxml
             if (wth > hth)
             {
                 img_wth = panel0.Width;
-                img_hth = (float)(panel0.Width * hth / wth);
+                img_hth = panel0.Width * hth / wth;
                 img_top = panel0.Height / 2 - img_hth / 2;
                 _scale = img_wth / wth;
             }
             else
             {
                 img_hth = panel0.Height;
-                img_wth = (float)(panel0.Height * wth / hth);
+                img_wth = panel0.Height * wth / hth;
                 img_left = panel0.Width / 2 - img_wth / 2;
                 _scale = img_hth / hth;
             }
@@ -480,10 +479,8 @@ namespace psMxml
         /// </summary>
         private void deleteBackGroundPic(Panel bgPanel, Panel previewPanel)
         {
-            Panel p1 = bgPanel;
-            Panel p2 = previewPanel;
-            p2.BackgroundImage = null;
-            p1.BackgroundImage = null;
+            previewPanel.BackgroundImage = null;
+            bgPanel.BackgroundImage = null;
             bgPanel.Tag = null;
         }
 

@@ -105,8 +105,7 @@ namespace psOrder
         public static TcpClient socketConnection()
         {
             // This connects at once and throws if the host cannot be reached.
-            TcpClient tcp = new TcpClient(_IPorHOST, _PORT);
-            return tcp;
+            return new TcpClient(_IPorHOST, _PORT);
         }
 
 
