@@ -153,7 +153,7 @@ namespace psMxml
                         break;
 
 
-                    /// F5_BUTTON ボタン
+                    // F5_BUTTON ボタン
                     case "F5_BUTTON":
                         xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
                         this.p4_x_textBox.Text = xmlElement.GetAttribute("LEFT");
@@ -166,7 +166,7 @@ namespace psMxml
                         common.dispImage(xmlElement.GetAttribute("PIC"), this.p4_bg_panel, this.panel4);
                         break;
 
-                    /// F5_PLACE 場所
+                    // F5_PLACE 場所
                     case "F5_PLACE":
                         xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
 
@@ -482,7 +482,7 @@ namespace psMxml
             float setSizeHeight = 0f;
             float setLeft = 0f;
             float setTop = 0f;
-            //  /// 大きい方に合わせて縁取る
+            // 大きい方に合わせて縁取る
             if (width > height)
             {
                 setSizeWidth = panel0.Width;
@@ -565,7 +565,7 @@ namespace psMxml
                         break;
 
 
-                    /// F5_BUTTON ボタン
+                    // F5_BUTTON ボタン
                     case "F5_BUTTON":
                         xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
                         xmlElement.SetAttribute("LEFT", this.p4_x_textBox.Text);
@@ -578,7 +578,7 @@ namespace psMxml
                         common.setPicFile(xmlElement, this.p4_bg_panel, xmlRoot.ChildNodes[i].Name);
                         break;
 
-                    /// F5_PLACE 場所
+                    // F5_PLACE 場所
                     case "F5_PLACE":
                         xmlElement = (XmlElement)xmlRoot.ChildNodes[i];
 
