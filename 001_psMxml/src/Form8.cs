@@ -254,59 +254,59 @@ namespace psMxml
             {
                 if (root.ChildNodes[i].Name == "F4_WINDOW")
                 {
-                    XmlElement r = (XmlElement)root.ChildNodes[i];
-                    r.SetAttribute("WIDTH", p1_w_textBox.Text);
-                    r.SetAttribute("HEIGHT", p1_h_textBox.Text);
-                    r.SetAttribute("BCOLOR", common.colorToString(p1_bg_panel.BackColor));
-                    common.setPicFile(r, p1_bg_panel, root.ChildNodes[i].Name);
+                    XmlElement elem = (XmlElement)root.ChildNodes[i];
+                    elem.SetAttribute("WIDTH", p1_w_textBox.Text);
+                    elem.SetAttribute("HEIGHT", p1_h_textBox.Text);
+                    elem.SetAttribute("BCOLOR", common.colorToString(p1_bg_panel.BackColor));
+                    common.setPicFile(elem, p1_bg_panel, root.ChildNodes[i].Name);
                 }
                 else if (root.ChildNodes[i].Name == "F4_BPHOTO")
                 {
-                    XmlElement r = (XmlElement)root.ChildNodes[i];
-                    r.SetAttribute("LEFT", p2_x_textBox.Text);
-                    r.SetAttribute("TOP", p2_y_textBox.Text);
-                    r.SetAttribute("WIDTH", p2_w_textBox.Text);
-                    r.SetAttribute("HEIGHT", p2_h_textBox.Text);
-                    r.SetAttribute("BCOLOR", common.colorToString(p2_bg_panel.BackColor));
-                    r.SetAttribute("FCOLOR", common.colorToString(p2_fg_panel.BackColor));
-                    r.SetAttribute("TSIZE", p2_size_textBox.Text);
-                    common.setPicFile(r, p2_bg_panel, root.ChildNodes[i].Name);
+                    XmlElement elem = (XmlElement)root.ChildNodes[i];
+                    elem.SetAttribute("LEFT", p2_x_textBox.Text);
+                    elem.SetAttribute("TOP", p2_y_textBox.Text);
+                    elem.SetAttribute("WIDTH", p2_w_textBox.Text);
+                    elem.SetAttribute("HEIGHT", p2_h_textBox.Text);
+                    elem.SetAttribute("BCOLOR", common.colorToString(p2_bg_panel.BackColor));
+                    elem.SetAttribute("FCOLOR", common.colorToString(p2_fg_panel.BackColor));
+                    elem.SetAttribute("TSIZE", p2_size_textBox.Text);
+                    common.setPicFile(elem, p2_bg_panel, root.ChildNodes[i].Name);
                 }
                 else if (root.ChildNodes[i].Name == "F4_BERIA")
                 {
                     // This area has no FCOLOR or TSIZE controls, so those attributes are left as
                     // loaded.
-                    XmlElement r = (XmlElement)root.ChildNodes[i];
-                    r.SetAttribute("LEFT", p3_x_textBox.Text);
-                    r.SetAttribute("TOP", p3_y_textBox.Text);
-                    r.SetAttribute("WIDTH", p3_w_textBox.Text);
-                    r.SetAttribute("HEIGHT", p3_h_textBox.Text);
-                    r.SetAttribute("BCOLOR", common.colorToString(p3_bg_panel.BackColor));
-                    common.setPicFile(r, p3_bg_panel, root.ChildNodes[i].Name);
+                    XmlElement elem = (XmlElement)root.ChildNodes[i];
+                    elem.SetAttribute("LEFT", p3_x_textBox.Text);
+                    elem.SetAttribute("TOP", p3_y_textBox.Text);
+                    elem.SetAttribute("WIDTH", p3_w_textBox.Text);
+                    elem.SetAttribute("HEIGHT", p3_h_textBox.Text);
+                    elem.SetAttribute("BCOLOR", common.colorToString(p3_bg_panel.BackColor));
+                    common.setPicFile(elem, p3_bg_panel, root.ChildNodes[i].Name);
                 }
                 else if (root.ChildNodes[i].Name == "F4_BUTTON")
                 {
-                    XmlElement r = (XmlElement)root.ChildNodes[i];
-                    r.SetAttribute("LEFT", p4_x_textBox.Text);
-                    r.SetAttribute("TOP", p4_y_textBox.Text);
-                    r.SetAttribute("WIDTH", p4_w_textBox.Text);
-                    r.SetAttribute("HEIGHT", p4_h_textBox.Text);
-                    r.SetAttribute("BCOLOR", common.colorToString(p4_bg_panel.BackColor));
-                    r.SetAttribute("FCOLOR", common.colorToString(p4_fg_panel.BackColor));
-                    r.SetAttribute("TSIZE", p4_size_textBox.Text);
-                    common.setPicFile(r, p4_bg_panel, root.ChildNodes[i].Name);
+                    XmlElement elem = (XmlElement)root.ChildNodes[i];
+                    elem.SetAttribute("LEFT", p4_x_textBox.Text);
+                    elem.SetAttribute("TOP", p4_y_textBox.Text);
+                    elem.SetAttribute("WIDTH", p4_w_textBox.Text);
+                    elem.SetAttribute("HEIGHT", p4_h_textBox.Text);
+                    elem.SetAttribute("BCOLOR", common.colorToString(p4_bg_panel.BackColor));
+                    elem.SetAttribute("FCOLOR", common.colorToString(p4_fg_panel.BackColor));
+                    elem.SetAttribute("TSIZE", p4_size_textBox.Text);
+                    common.setPicFile(elem, p4_bg_panel, root.ChildNodes[i].Name);
                 }
                 else if (root.ChildNodes[i].Name == "F4_PLACE")
                 {
-                    XmlElement r = (XmlElement)root.ChildNodes[i];
-                    r.SetAttribute("LEFT", p5_x_textBox.Text);
-                    r.SetAttribute("TOP", p5_y_textBox.Text);
-                    r.SetAttribute("WIDTH", p5_w_textBox.Text);
-                    r.SetAttribute("HEIGHT", p5_h_textBox.Text);
-                    r.SetAttribute("BCOLOR", common.colorToString(p5_bg_panel.BackColor));
-                    r.SetAttribute("FCOLOR", common.colorToString(p5_fg_panel.BackColor));
-                    r.SetAttribute("TSIZE", p5_size_textBox.Text);
-                    common.setPicFile(r, p5_bg_panel, root.ChildNodes[i].Name);
+                    XmlElement elem = (XmlElement)root.ChildNodes[i];
+                    elem.SetAttribute("LEFT", p5_x_textBox.Text);
+                    elem.SetAttribute("TOP", p5_y_textBox.Text);
+                    elem.SetAttribute("WIDTH", p5_w_textBox.Text);
+                    elem.SetAttribute("HEIGHT", p5_h_textBox.Text);
+                    elem.SetAttribute("BCOLOR", common.colorToString(p5_bg_panel.BackColor));
+                    elem.SetAttribute("FCOLOR", common.colorToString(p5_fg_panel.BackColor));
+                    elem.SetAttribute("TSIZE", p5_size_textBox.Text);
+                    common.setPicFile(elem, p5_bg_panel, root.ChildNodes[i].Name);
                 }
             }
             // Saves over the file that was loaded. If Save throws, Close is not reached and the
